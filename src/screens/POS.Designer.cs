@@ -476,7 +476,6 @@ namespace PeldeRo.Screens
             this.txtSearch.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.txtSearch.Location = new Point(183, 516);
             this.txtSearch.Name = "txtSearch";
-            this.txtSearch.PlaceholderText = "إبحث عن صنف";
             this.txtSearch.Size = new Size(229, 25);
             this.txtSearch.TabIndex = 5;
             this.txtSearch.Click += new EventHandler(this.txtSearch_Click);

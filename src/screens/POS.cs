@@ -49,7 +49,8 @@ namespace PeldeRo.Screens
             order = new Order();
             using (ApplicationDbContext db = new ApplicationDbContext())
             {
-                Categories = db.Categories.Include(c => c.Products.Where(p => p.Inactive == false)).Where(c => !c.Inactive).ToList();
+                Categories = db.Categories.Include(c => c.Products).Where(c => !c.Inactive).ToList();
+                Categories.ForEach(c => c.Products.RemoveAll(p => p.Inactive));
                 printerName = db.Settings.FirstOrDefault(x => x.Name == "printerName").Value;
             }
             var linkFont = new Font("Segoe UI", 10, FontStyle.Bold);
@@ -148,6 +149,7 @@ namespace PeldeRo.Screens
                 Image = product.Image,
                 UpdatedBy= product.UpdatedBy,
                 UpdatedOn = product.UpdatedOn,
+                HideFromKitchen = product.HideFromKitchen,
             }).ToList();
         }
         void AddItems(List<ProductVM> products)
@@ -540,11 +542,11 @@ namespace PeldeRo.Screens
             DialogResult result = HelpersService.ShowWithBluredBackground(ss);
             if (DialogResult.OK == result)
             {
+                if (Program.defaultPaymentPrint)
+                    HelpersService.PrintReceiptByType(order, ReceiptType.PaymentReceipt);
                 order = new Order(true);
                 SyncOrderWithScreen();
             }
-            if (Program.defaultPaymentPrint)
-                HelpersService.PrintReceiptByType(order, ReceiptType.PaymentReceipt);
         }
         private void btnActiveList_Click(object sender, EventArgs e)
         {

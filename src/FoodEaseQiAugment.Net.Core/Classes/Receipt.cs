@@ -68,6 +68,11 @@ namespace PeldeRo.Libs
         {
             try
             {
+                if (Type.GetType("Mono.Runtime") != null) // Mono's printer page takes text in points and shapes in hundredths of an inch: draw both in hundredths
+                {
+                    ev.Graphics.PageUnit = GraphicsUnit.Point;
+                    ev.Graphics.ScaleTransform(0.72f, 0.72f);
+                }
                 Image img = null;
                 StringFormat stringFormat = new StringFormat(StringFormatFlags.DirectionRightToLeft);
                 var suze = ev.Graphics.MeasureString(settings["إسم المطعم"], fontTitle);

@@ -161,11 +161,11 @@ namespace PeldeRo.Models
         }
         public void PrintCustomerReceipt()
         {
-            
+            Services.HelpersService.PrintReceiptByType(this, Libs.ReceiptType.PaymentReceipt);
         }
         public void PrintKitchenTicket()
         {
-           
+            Services.HelpersService.PrintReceiptByType(this, Libs.ReceiptType.KitchenReceipt);
         }
     }
 }

@@ -80,7 +80,7 @@ namespace PeldeRo.Models
         }
         public string GetHomeTextAmount()
         {
-            return Program.Till.IsClosed ? "0.00": Program.Till.Amount.ToString();
+            return Program.Till.IsClosed ? "0.00": Program.Till.Amount.ToString("N2");
         }
     }
 }

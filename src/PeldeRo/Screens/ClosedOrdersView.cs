@@ -519,7 +519,6 @@ public class ClosedOrdersView : Form
         // 
         txtSearchNotes.Location = new Point(66, 178);
         txtSearchNotes.Name = "txtSearchNotes";
-        txtSearchNotes.PlaceholderText = "بحث الملاحظات";
         txtSearchNotes.Size = new Size(151, 23);
         txtSearchNotes.TabIndex = 5;
         txtSearchNotes.Click += txtSearchNotes_Click;

@@ -1,0 +1,9 @@
+namespace PeldeRo.Libs
+{
+    public enum ReceiptType
+    {
+        KitchenReceipt,
+        PrePaymentReceipt,
+        PaymentReceipt
+    }
+}

@@ -1,0 +1,7 @@
+namespace PeldeRo.Models
+{
+    public enum UserType
+    {
+        Admin
+    }
+}

@@ -1,0 +1,9 @@
+namespace PeldeRo.Screens
+{
+    public class KitchenOrdersView : ActiveOrdersView
+    {
+        public KitchenOrdersView() : base("في التجهيز", Properties.Resources.kitchen, "InKitchen")
+        {
+        }
+    }
+}

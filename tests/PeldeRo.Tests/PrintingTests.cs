@@ -1,14 +1,23 @@
 using System.Diagnostics;
-using PeldeRo.Libs;
-using PeldeRo.Models;
-using PeldeRo.Services;
+using PeldeRo.Data;
+using PeldeRo.Screens;
 
 namespace PeldeRo.Tests
 {
+    // Prints go to the PDF printer that stands in for the receipt printer (README).
     public class PrintingTests : ProgramTest
     {
         // cups-pdf writes each print to ~/PDF (its "Out" setting).
         static readonly string pdfFolder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+
+        public PrintingTests()
+        {
+            using (var db = new ApplicationDbContext())
+            {
+                db.Settings.Single(s => s.Name == "s_TicketCounter").Value = "4320";
+                db.SaveChanges();
+            }
+        }
 
         static string PrintedText(Action print)
         {
@@ -31,16 +40,52 @@ namespace PeldeRo.Tests
         }
 
         [Fact]
-        public void PaymentReceiptPrintsSerialNumberAndTotal()
+        public void AnOrdersPaymentReceiptShowsTheRestaurantSerialNumberAndTotal()
         {
-            var order = new Order(true) { SerialNo = 4321 };
-            using (var db = new Data.ApplicationDbContext())
-                foreach (var p in db.Products.Where(p => !p.Inactive).ToList())
-                    order.OrderItems.Add(new OrderItem { Product = p, Price = p.Price, Qty = 2 });
-            order.Total = order.OrderItems.Sum(i => i.Amount);
-            var text = PrintedText(() => HelpersService.PrintReceiptByType(order, ReceiptType.PaymentReceipt));
+            var order = SaveOrder("Closed", "TakeAway", "برجر", "عصير");
+            var text = PrintedText(() => order.PrintCustomerReceipt());
+            Assert.Contains("PeldeRo", text);
             Assert.Contains("4321", text);
-            Assert.Contains("76", text);
+            Assert.Contains("33", text);
+        }
+
+        [Fact]
+        public void SendingToTheKitchenPrintsTheTicketWithoutTheProductsHiddenFromIt()
+        {
+            Program.defaultKitchenPrint = true;
+            var pos = OpenPos();
+            NewOrder(pos, "برجر", "شاي");
+            var grid = Ui.Get<DataGridView>(pos, "dgvSoldItems");
+            foreach (var (row, note) in new[] { (0, "NOONION"), (1, "HIDDENX") })
+            {
+                Ui.Then<UpdateOrderItem>(f =>
+                {
+                    Ui.Get<NumericUpDown>(f, "nudQty").Value = 7;
+                    Ui.Get<TextBox>(f, "txtNote").Text = note;
+                    Ui.Click(f, "btnOK");
+                });
+                Ui.ClickCell(grid, Column(grid, "ProductName"), row);
+            }
+            var text = PrintedText(() => Ui.Click(pos, "btnToKitchen"));
+            Assert.Contains("4321", text);
+            Assert.Contains("NOONION", text);
+            Assert.DoesNotContain("HIDDENX", text);
+        }
+
+        [Fact]
+        public void CheckingOutPrintsThePaidOrdersReceipt()
+        {
+            Program.defaultPaymentPrint = true;
+            var pos = OpenPos();
+            NewOrder(pos, "برجر", "عصير", "برجر");
+            Ui.Then<Checkout>(f =>
+            {
+                Ui.Get<TextBox>(f, "txtReceived").Text = "100";
+                Ui.Click(f, "btnConfirm");
+            });
+            var text = PrintedText(() => Ui.Click(pos, "btnCheckout"));
+            foreach (var figure in new[] { "4321", "58", "100", "42" })
+                Assert.Contains(figure, text);
         }
     }
 }

@@ -1,6 +1,8 @@
 using System.Reflection;
 using PeldeRo.Data;
+using PeldeRo.Libs;
 using PeldeRo.Models;
+using PeldeRo.Screens;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -11,6 +13,7 @@ namespace PeldeRo.Tests
     {
         static readonly Queue<(Func<Form, bool> match, Action<Form> act)> steps = new();
         static System.Windows.Forms.Timer timer;
+        static DateTime lastStep;
 
         public static void Then<T>(Action<T> act) where T : Form
         {
@@ -26,28 +29,58 @@ namespace PeldeRo.Tests
         }
 
         public static bool Done => steps.Count == 0;
+        public static Exception Failure;
 
         static void Start()
         {
+            lastStep = DateTime.Now;
             if (timer != null)
                 return;
             timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                if (DateTime.Now - lastStep > TimeSpan.FromSeconds(30))
+                {
+                    Fail(new TimeoutException(steps.Count > 0 ? "a form that the test waited for did not open" : "a dialog that the test did not expect stayed open"));
+                    return;
+                }
                 if (steps.Count == 0)
                     return;
                 var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && steps.Peek().match(f));
                 if (form == null)
                     return;
+                lastStep = DateTime.Now;
                 var step = steps.Dequeue();
-                step.act(form);
+                // acts after the tick returns: a dialog that the act opens runs its own loop, where the next ticks come
+                form.BeginInvoke((Action)(() =>
+                {
+                    try
+                    {
+                        step.act(form);
+                    }
+                    catch (Exception ex)
+                    {
+                        Fail(ex);
+                    }
+                }));
             };
             timer.Start();
+        }
+
+        // keeps the failure for the test and closes every form, so that the test goes on to report it
+        static void Fail(Exception ex)
+        {
+            Failure ??= ex;
+            steps.Clear();
+            lastStep = DateTime.Now;
+            foreach (var open in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                open.Close();
         }
 
         public static void Reset()
         {
             steps.Clear();
+            Failure = null;
         }
 
         public static T Get<T>(Control root, string name) where T : Control
@@ -99,13 +132,72 @@ namespace PeldeRo.Tests
             Program.Till = new TillClosure();
             Program.Till.LoadFromDB();
             Program.defaultKitchenPrint = Program.defaultPaymentPrint = false;
-            Program.HomeScreen = new Screens.HomeScreen();
+            Program.HomeScreen = new HomeScreen();
+        }
+
+        protected static POS OpenPos()
+        {
+            var pos = new POS();
+            pos.Show();
+            return pos;
+        }
+
+        protected static List<ucProduct> Tiles(POS pos)
+        {
+            return Ui.Get<FlowLayoutPanel>(pos, "ProductPanel").Controls.Cast<ucProduct>().ToList();
+        }
+
+        protected static void ClickTile(POS pos, string name)
+        {
+            Ui.Raise(Ui.Get<PictureBox>(Tiles(pos).Single(t => t.PName == name), "pbImage"), "OnClick", EventArgs.Empty);
+        }
+
+        // Starts a new order on the POS (OrderAdd answered with OK) holding the named products.
+        protected static void NewOrder(POS pos, params string[] products)
+        {
+            Ui.Then<OrderAdd>(f => Ui.Click(f, "btnOK"));
+            Ui.Click(pos, "btnNewOrder");
+            foreach (var name in products)
+                ClickTile(pos, name);
+        }
+
+        protected static string Text(Control form, string name)
+        {
+            return Ui.Get<Control>(form, name).Text;
+        }
+
+        protected static int Column(DataGridView grid, string name)
+        {
+            return grid.Columns[name].Index;
+        }
+
+        // Saves an order of the named products (quantity 1) with the given status, closed now when Closed or Cancelled.
+        protected static Order SaveOrder(string status, string type, params string[] products)
+        {
+            var order = new Order(true) { OrderType = type, Status = status };
+            using (var db = new ApplicationDbContext())
+                foreach (var name in products)
+                {
+                    var product = db.Products.Single(p => p.Name == name);
+                    order.OrderItems.Add(new OrderItem { Product = product, Price = product.Price, Qty = 1 });
+                }
+            order.Total = order.OrderItems.Sum(i => i.Amount);
+            if (status == "Closed" || status == "Cancelled")
+            {
+                order.ClosedOn = DateTime.Now;
+                order.Paid = status == "Closed";
+            }
+            order.Save();
+            return order;
         }
 
         public void Dispose()
         {
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+            File.Delete(ApplicationDbContext.DataFile);
+            if (Ui.Failure != null)
+                throw Ui.Failure;
             Assert.True(Ui.Done, "a form that the test waited for did not open");
         }
     }

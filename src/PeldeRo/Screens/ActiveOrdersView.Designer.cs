@@ -284,7 +284,6 @@ namespace PeldeRo.Screens
             // 
             AutoScaleMode = AutoScaleMode.None;
             BackColor = Color.White;
-            CancelButton = btnClose;
             ClientSize = new Size(932, 489);
             Controls.Add(dgvOrderItems);
             Controls.Add(lblDetails);

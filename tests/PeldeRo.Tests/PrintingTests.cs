@@ -54,7 +54,9 @@ namespace PeldeRo.Tests
         {
             Program.defaultKitchenPrint = true;
             var pos = OpenPos();
-            NewOrder(pos, "برجر", "شاي");
+            NewOrder(pos, "برجر");
+            Ui.Get<FlowLayoutPanel>(pos, "CategoryPanel").Controls.Cast<Button>().Single(b => b.Text == "مشروبات").PerformClick();
+            ClickTile(pos, "شاي");
             var grid = Ui.Get<DataGridView>(pos, "dgvSoldItems");
             foreach (var (row, note) in new[] { (0, "NOONION"), (1, "HIDDENX") })
             {

@@ -18,7 +18,6 @@ namespace PeldeRo.Screens
             this.pnlHeader = new Panel();
             this.lblHeader = new Label();
             this.pictureBox1 = new PictureBox();
-            this.lblUser = new Label();
             this.btnPOS = new Button();
             this.btnSalesReport = new Button();
             this.btnTillReport = new Button();
@@ -38,7 +37,6 @@ namespace PeldeRo.Screens
             this.pnlHeader.BackColor = Color.Firebrick;
             this.pnlHeader.Controls.Add(this.lblHeader);
             this.pnlHeader.Controls.Add(this.pictureBox1);
-            this.pnlHeader.Controls.Add(this.lblUser);
             this.pnlHeader.Dock = DockStyle.Top;
             this.pnlHeader.Name = "pnlHeader";
             this.pnlHeader.Size = new Size(860, 91);
@@ -59,14 +57,6 @@ namespace PeldeRo.Screens
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new Size(100, 72);
             this.pictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
-            // 
-            // lblUser
-            // 
-            this.lblUser.AutoSize = true;
-            this.lblUser.Font = new Font("Segoe UI", 11.25F, FontStyle.Bold, GraphicsUnit.Point);
-            this.lblUser.ForeColor = Color.White;
-            this.lblUser.Location = new Point(30, 35);
-            this.lblUser.Name = "lblUser";
             // 
             // btnPOS
             // 
@@ -233,7 +223,6 @@ namespace PeldeRo.Screens
         private Panel pnlHeader;
         private Label lblHeader;
         private PictureBox pictureBox1;
-        private Label lblUser;
         private Button btnPOS;
         private Button btnSalesReport;
         private Button btnTillReport;

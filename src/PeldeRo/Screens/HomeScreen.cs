@@ -12,7 +12,6 @@ namespace PeldeRo.Screens
         private void HomeScreen_Load(object sender, EventArgs e)
         {
             pnlHeader.BackColor = Program.PrimaryColor;
-            lblUser.Text = Program.user.Name;
             ShowTill();
         }
 

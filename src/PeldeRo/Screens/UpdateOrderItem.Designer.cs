@@ -92,6 +92,7 @@ namespace PeldeRo.Screens
             nudQty.Name = "nudQty";
             nudQty.Size = new Size(250, 25);
             nudQty.TabIndex = 0;
+            nudQty.TextAlign = HorizontalAlignment.Center;
             nudQty.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // lblNote

@@ -102,7 +102,7 @@ namespace PeldeRo.Tests
 
         public static void ClickCell(DataGridView grid, int column, int row)
         {
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+            Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(column, row));
         }
     }
 

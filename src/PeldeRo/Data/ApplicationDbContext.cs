@@ -1,7 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using PeldeRo.Libs;
 using PeldeRo.Models;
-using System.IO;
 
 namespace PeldeRo.Data
 {

@@ -22,6 +22,7 @@ namespace PeldeRo.Screens
                 OnHoldOrders = db.Orders
                     .Include(o => o.OrderItems)
                     .ThenInclude(oi => oi.Product)
+                    .Include(o => o.Table).Include(o => o.Waiter)
                     .Where(o => o.Status == "OnHold")
                     .ToList();
             }

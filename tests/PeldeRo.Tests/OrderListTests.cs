@@ -23,10 +23,23 @@ namespace PeldeRo.Tests
         }
 
         [Fact]
-        public void AHeldOrderIsListedOnHoldAndActiveAndResumesIntoThePosAsActive()
+        public void AHeldDineInOrderIsListedOnHoldAndActiveAndResumesIntoThePosAsActiveWithItsTable()
         {
             var pos = OpenPos();
-            NewOrder(pos, "برجر");
+            Ui.Then<OrderAdd>(f =>
+            {
+                Ui.Get<ComboBox>(f, "cbType").SelectedIndex = 3;
+                Ui.Click(f, "btnTable");
+            });
+            Ui.Then<TableSelect>(f =>
+            {
+                Ui.Get<ComboBox>(f, "cbTable").SelectedIndex = 0;
+                Ui.Get<ComboBox>(f, "cbWaiter").SelectedIndex = 0;
+                Ui.Click(f, "btnOK");
+            });
+            Ui.Then<OrderAdd>(f => Ui.Click(f, "btnOK"));
+            Ui.Click(pos, "btnNewOrder");
+            ClickTile(pos, "برجر");
             Ui.Click(pos, "btnTemp");
             Assert.Equal("OnHold", StatusOf(1));
             Assert.Equal(new[] { "الطلبات الحالية (1)", "في الحفظ المؤقت (1)", "في المطبخ (0)" }, Counts(pos));
@@ -35,10 +48,20 @@ namespace PeldeRo.Tests
             Ui.Click(pos, "btnActiveList");
             Assert.Equal(1, listed);
 
-            Ui.Then<OnHold>(f => ClickInList(f, "clEdit"));
+            object[] listedTable = null;
+            Ui.Then<OnHold>(f =>
+            {
+                var grid = Ui.Get<DataGridView>(f, "dgvOrders");
+                listedTable = new[] { grid["clTable", 0].Value, grid["clWaiter", 0].Value };
+                ClickInList(f, "clEdit");
+            });
             Ui.Click(pos, "btnOnHoldList");
-            Assert.Equal(("1", "نشط", 1), (Text(pos, "txtSerialNo"), Text(pos, "txtOrderStatus"), Ui.Get<DataGridView>(pos, "dgvSoldItems").Rows.Count));
+            Assert.Equal(new object[] { "T1", "سامي" }, listedTable);
+            Assert.Equal(new[] { "1", "نشط", "T1", "سامي" }, new[] { "txtSerialNo", "txtOrderStatus", "txtTable", "txtWaiter" }.Select(n => Text(pos, n)));
+            Assert.Equal(1, Ui.Get<DataGridView>(pos, "dgvSoldItems").Rows.Count);
             Assert.Equal("Active", StatusOf(1));
+            using (var db = new ApplicationDbContext())
+                Assert.Equal((1, 1), (db.Tables.Count(), db.Orders.Count(o => o.Table.Name == "T1" && o.Waiter.Name == "سامي")));
             Assert.Equal(new[] { "الطلبات الحالية (1)", "في الحفظ المؤقت (0)", "في المطبخ (0)" }, Counts(pos));
         }
 

@@ -95,7 +95,10 @@ namespace PeldeRo.Tests
         {
             var birthday = SaveOrder("Closed", "DineIn", "برجر");
             using (var db = new ApplicationDbContext())
+            {
                 birthday.Waiter = db.Employees.Single();
+                birthday.Table = db.Tables.Single();
+            }
             birthday.Note = "birthday";
             birthday.Save();
             SaveOrder("Closed", "TakeAway", "عصير");
@@ -106,6 +109,7 @@ namespace PeldeRo.Tests
             var grid = Ui.Get<DataGridView>(view, "dgvOrders");
             Ui.Click(view, "btnRefresh");
             Assert.Equal(2, grid.Rows.Count);
+            Assert.Contains("T1", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["clTable"].Value));
             var filters = new (string name, Action set, Action clear)[]
             {
                 ("notes", () => Ui.Get<TextBox>(view, "txtSearchNotes").Text = "birth", () => Ui.Get<TextBox>(view, "txtSearchNotes").Text = ""),

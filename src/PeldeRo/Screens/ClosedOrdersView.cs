@@ -125,6 +125,7 @@ public class ClosedOrdersView : Form
                 .Include(o => o.OrderItems)
                 .ThenInclude(oi => oi.Product)
                 .Include(o => o.Waiter)
+                .Include(o => o.Table)
                 .Where(o => o.Status == "Closed"
                 && o.AddedOn > dtpStart.Value && o.AddedOn < dtpEnd.Value.AddDays(1).AddSeconds(-1)).ToList();
     }

@@ -76,6 +76,7 @@ namespace PeldeRo.Services
             {
                 backdrop.Show();
                 var result = form.ShowDialog(backdrop);
+                form.Dispose();
                 backdrop.Close();
                 return result;
             }

@@ -46,13 +46,11 @@ namespace PeldeRo.Screens
 
         private void btnTable_Click(object sender, EventArgs e)
         {
-            using (var tableSelect = new TableSelect())
-            {
-                if (HelpersService.ShowWithBluredBackground(tableSelect) != DialogResult.OK)
-                    return;
-                table = tableSelect.Table;
-                waiter = tableSelect.Waiter;
-            }
+            var tableSelect = new TableSelect();
+            if (HelpersService.ShowWithBluredBackground(tableSelect) != DialogResult.OK)
+                return;
+            table = tableSelect.Table;
+            waiter = tableSelect.Waiter;
             txtTable.Text = table.Name;
             txtWaiter.Text = waiter?.Name;
         }

@@ -117,8 +117,8 @@ namespace PeldeRo.Reports
                         Order order = db.Orders.FirstOrDefault(@_ => @_.Id == orderId);
                         if (order != null)
                         {
-                            var viewOrder = new Screens.ViewOrder(order);
-                            viewOrder.ShowDialog();
+                            using (var viewOrder = new Screens.ViewOrder(order))
+                                viewOrder.ShowDialog();
                         }
                     }
 

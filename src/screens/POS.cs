@@ -51,7 +51,7 @@ namespace PeldeRo.Screens
             {
                 Categories = db.Categories.Include(c => c.Products).Where(c => !c.Inactive).ToList();
                 Categories.ForEach(c => c.Products.RemoveAll(p => p.Inactive));
-                printerName = db.Settings.FirstOrDefault(x => x.Name == "printerName").Value;
+                printerName = db.Settings.FirstOrDefault(x => x.Name == "printerName")?.Value;
             }
             var linkFont = new Font("Segoe UI", 10, FontStyle.Bold);
             if (Categories.Count > 0)
@@ -154,6 +154,11 @@ namespace PeldeRo.Screens
         }
         void AddItems(List<ProductVM> products)
         {
+            foreach (var old in ProductPanel.Controls.Cast<ucProduct>().ToList())
+            {
+                old.PImage?.Dispose();
+                old.Dispose();
+            }
             ProductPanel.Controls.Clear();
             foreach (var product in products)
             {
@@ -418,7 +423,7 @@ namespace PeldeRo.Screens
             }
             else
             {
-                if (order != null && Program.defaultKitchenPrint)
+                if (order != null && Program.defaultKitchenPrint && !Program.Till.IsClosed)
                 {
                     HelpersService.PrintReceiptByType(order, ReceiptType.KitchenReceipt);
                 }
@@ -461,6 +466,7 @@ namespace PeldeRo.Screens
                 if (kitchenOrders.DeletedOrders.Count > 0)
                 {
                     order = new(true);
+                    SyncOrderWithScreen();
                 }
                 UpdateCounts();
             }
@@ -479,6 +485,7 @@ namespace PeldeRo.Screens
                 if (ss.DeletedOrders.Count > 0)
                 {
                     order = new(true);
+                    SyncOrderWithScreen();
                 }
                 UpdateCounts();
             }
@@ -562,6 +569,7 @@ namespace PeldeRo.Screens
                 if (active.DeletedOrders.Count > 0)
                 {
                     order = new Order(true);
+                    SyncOrderWithScreen();
                 }
                 UpdateCounts();
             }

@@ -84,6 +84,7 @@ namespace PeldeRo.Tests
             Ui.Then<ActiveOrdersView>(f => Ui.Click(f, "btnClose"));
             Ui.Click(pos, "btnActiveList");
             Assert.Equal("Deleted", StatusOf(1));
+            Assert.Equal(("3", 0), (Text(pos, "txtSerialNo"), Ui.Get<DataGridView>(pos, "dgvSoldItems").Rows.Count));
             Assert.Equal(new[] { "الطلبات الحالية (1)", "في الحفظ المؤقت (0)", "في المطبخ (1)" }, Counts(pos));
 
             Ui.Then<KitchenOrdersView>(f => ClickInList(f, "clDelete"));
@@ -91,7 +92,23 @@ namespace PeldeRo.Tests
             Ui.Then<KitchenOrdersView>(f => Ui.Click(f, "btnClose"));
             Ui.Click(pos, "btnKitchenList");
             Assert.Equal("Deleted", StatusOf(2));
+            Assert.Equal("4", Text(pos, "txtSerialNo"));
             Assert.Equal(new[] { "الطلبات الحالية (0)", "في الحفظ المؤقت (0)", "في المطبخ (0)" }, Counts(pos));
+        }
+
+        [Fact]
+        public void DeletingAHeldOrderBeginsANewOneOnThePos()
+        {
+            var pos = OpenPos();
+            NewOrder(pos, "برجر");
+            Ui.Click(pos, "btnTemp");
+            NewOrder(pos, "شاي");
+            Ui.Then<OnHold>(f => ClickInList(f, "clDelete"));
+            Ui.Answer(DialogResult.Yes);
+            Ui.Then<OnHold>(f => f.Close());
+            Ui.Click(pos, "btnOnHoldList");
+            Assert.Equal("Deleted", StatusOf(1));
+            Assert.Equal(("3", 0), (Text(pos, "txtSerialNo"), Ui.Get<DataGridView>(pos, "dgvSoldItems").Rows.Count));
         }
 
         [Fact]

@@ -28,5 +28,34 @@ namespace PeldeRo.Tests
                 Assert.Equal(new[] { ("برجر", 4), ("عصير", 1) }, saved.OrderItems.OrderBy(i => i.Price).Reverse().Select(i => (i.ProductName, i.Qty)));
             }
         }
+
+        [Fact]
+        public void AnOrderLoadedByItsIdSavesWithItsClosingAndOnceClearedSavesAsANewOrder()
+        {
+            var closed = SaveOrder("Closed", "TakeAway", "برجر");
+            closed.ClosedBy = "admin";
+            closed.PaidAt = DateTime.Now;
+            closed.Save();
+            var loaded = new Order(closed.Id);
+            loaded.Save();
+            using (var db = new ApplicationDbContext())
+            {
+                var saved = db.Orders.Single();
+                Assert.Equal((closed.SerialNo, closed.ClosedOn, "admin", closed.PaidAt), (loaded.SerialNo, saved.ClosedOn, saved.ClosedBy, saved.PaidAt));
+                loaded.Customer = db.Customers.Single();
+            }
+
+            loaded.AddedOn = DateTime.Now.AddDays(-3);
+            loaded.UpdateStatus("Deleted");
+            loaded.Clear();
+            loaded.Save();
+            Assert.Null(loaded.Customer);
+            using (var db = new ApplicationDbContext())
+            {
+                var fresh = db.Orders.Single(o => o.Id == loaded.Id);
+                Assert.Equal(("New", false, (DateTime?)null, (string)null), (fresh.Status, fresh.Deleted, fresh.ClosedOn, fresh.ClosedBy));
+                Assert.True(fresh.AddedOn > DateTime.Now.AddDays(-1) && !fresh.StatusTrace.Contains("Deleted"));
+            }
+        }
     }
 }

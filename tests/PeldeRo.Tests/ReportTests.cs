@@ -107,6 +107,13 @@ namespace PeldeRo.Tests
             var view = new ClosedOrdersView();
             view.Show();
             var grid = Ui.Get<DataGridView>(view, "dgvOrders");
+            Assert.Equal(2, grid.Rows.Count);
+            Ui.Get<DateTimePicker>(view, "dtpStart").Value = DateTime.Today.AddDays(1);
+            Ui.Click(view, "btnRefresh");
+            Assert.Equal(0, grid.Rows.Count);
+            Ui.Get<DateTimePicker>(view, "dtpStart").Value = DateTime.Today;
+            Ui.Click(view, "btnClearFilters");
+            Assert.Equal(2, grid.Rows.Count);
             Ui.Click(view, "btnRefresh");
             Assert.Equal(2, grid.Rows.Count);
             Assert.Contains("T1", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["clTable"].Value));

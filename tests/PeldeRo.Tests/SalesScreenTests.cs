@@ -8,12 +8,19 @@ namespace PeldeRo.Tests
         [Fact]
         public void MenuShowsTheActiveProductsWhichCategoriesAndSearchFilter()
         {
+            using (var db = new ApplicationDbContext())
+            {
+                db.Settings.Remove(db.Settings.Single(s => s.Name == "printerName"));
+                db.SaveChanges();
+            }
             var pos = OpenPos();
             var categories = Ui.Get<FlowLayoutPanel>(pos, "CategoryPanel").Controls.Cast<Button>().ToList();
             Assert.Equal(new[] { "جميع الاصناف", "مشروبات", "وجبات" }, categories.Select(b => b.Text));
-            Assert.Equal(new[] { "شاي", "عصير", "برجر" }, Tiles(pos).Select(t => t.PName));
+            var allTiles = Tiles(pos);
+            Assert.Equal(new[] { "شاي", "عصير", "برجر" }, allTiles.Select(t => t.PName));
             categories[1].PerformClick();
             Assert.Equal(new[] { "شاي", "عصير" }, Tiles(pos).Select(t => t.PName));
+            Assert.True(allTiles.All(t => t.IsDisposed));
             categories[0].PerformClick();
             Ui.Get<TextBox>(pos, "txtSearch").Text = "بر";
             Assert.Equal(new[] { "برجر" }, Tiles(pos).Where(t => t.Visible).Select(t => t.PName));

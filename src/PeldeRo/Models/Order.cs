@@ -64,18 +64,24 @@ namespace PeldeRo.Models
             Table = null;
             Waiter = null;
              Change = Received = Total = Discount = 0;
-            Paid = false;
+            Paid = Deleted = false;
             Note = null;
             AddedBy = Program.user.Name;
-            Tag = null;
+            AddedOn = DateTime.Now;
+            StatusTrace = $"{Status}-{Program.user.Name}-{DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")}{Environment.NewLine}";
+            Tag = ClosedBy = null;
+            ClosedOn = null;
+            PaidAt = default;
+            Customer = null;
             OrderItems.Clear();
         }
         public Order(int Id) : this()
         {
             using (ApplicationDbContext DbContext = new ApplicationDbContext())
             {
-                var orderData = DbContext.Orders.Include(o => o.OrderItems).FirstOrDefault(o => o.Id == Id);
+                var orderData = DbContext.Orders.Include(o => o.OrderItems).ThenInclude(oi => oi.Product).Include(o => o.Table).Include(o => o.Waiter).FirstOrDefault(o => o.Id == Id);
                 this.Id = orderData.Id;
+                this.SerialNo = orderData.SerialNo;
                 this.AddedOn = orderData.AddedOn;
                 this.AddedBy = orderData.AddedBy;
                 this.Table = orderData.Table;
@@ -87,6 +93,9 @@ namespace PeldeRo.Models
                 this.Change = orderData.Change;
                 this.Note = orderData.Note;
                 this.Paid = orderData.Paid;
+                this.PaidAt = orderData.PaidAt;
+                this.ClosedOn = orderData.ClosedOn;
+                this.ClosedBy = orderData.ClosedBy;
                 this.Discount = orderData.Discount;
                 this.Tag = orderData.Tag;
                 this.Deleted = orderData.Deleted;

@@ -48,7 +48,7 @@ namespace PeldeRo.Models
                     }
                 }
             }
-            catch(Exception ex) { Console.WriteLine(ex.Message); }
+            catch(Exception ex) { Console.WriteLine(ex.Message); throw; }
         }
         public void Open()
         {

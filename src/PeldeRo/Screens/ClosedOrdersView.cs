@@ -69,6 +69,7 @@ public class ClosedOrdersView : Form
 
     private void FilterOrders()
     {
+        dgvOrders.Rows.Clear();
         if (DoneOrders.Count > 0)
         {
             var orders = new List<Order>();
@@ -97,7 +98,6 @@ public class ClosedOrdersView : Form
                 orders = orders.Where(o => o.AddedBy ==
                     (cbUser.SelectedItem as User)?.Name).ToList();
 
-            dgvOrders.Rows.Clear();
             for (int i = 0; i < orders.Count; i++)
             {
                 dgvOrders.Rows.Add(new object[]
@@ -188,6 +188,7 @@ public class ClosedOrdersView : Form
         cbType.SelectedIndex = -1;
 
         LoadOrders();
+        FilterOrders();
     }
 
     private void btnClose_Click(object sender, EventArgs e)
@@ -258,6 +259,7 @@ public class ClosedOrdersView : Form
         cbStaff.SelectedIndex = cbUser.SelectedIndex = cbType.SelectedIndex =
             cbStatus.SelectedIndex = -1;
         LoadOrders();
+        FilterOrders();
     }
 
     private void txtSearchNotes_TextChanged(object sender, EventArgs e)

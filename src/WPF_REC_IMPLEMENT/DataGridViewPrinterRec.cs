@@ -166,19 +166,20 @@ namespace PeldeRo.Libs
             SolidBrush HeaderBackBrush = new SolidBrush(HeaderBackColor);
             Pen TheLinePen = new Pen(TheDataGridView.GridColor, 1);
             Font HeaderFont = TheDataGridView.ColumnHeadersDefaultCellStyle.Font == null ? TheDataGridView.DefaultCellStyle.Font : TheDataGridView.ColumnHeadersDefaultCellStyle.Font;
-            RectangleF RecHeader = new RectangleF(RTL_X(ID, 0), CurrentY, ColumnsWidth.Sum(x => x), RowHeaderHeight);
+            RectangleF RecHeader = new RectangleF(RTL_X(ID, ColumnsWidth.Sum(x => x)), CurrentY, ColumnsWidth.Sum(x => x), RowHeaderHeight);
             g.FillRectangle(HeaderBackBrush, RecHeader);
             StringFormat CellFormat = new StringFormat();
             CellFormat.Trimming = StringTrimming.Word;
             CellFormat.FormatFlags = StringFormatFlags.DirectionRightToLeft | StringFormatFlags.LineLimit | StringFormatFlags.NoClip;
+            var VisibleColumns = TheDataGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
 
             for (int i = 0; i < ColumnsWidth.Count; i++)
             {
                 float W = ColumnsWidth[i];
                 CellFormat.Alignment = StringAlignment.Center;
                 RectangleF CellArea = new RectangleF(RTL_X(ID, W), CurrentY, W, RowHeaderHeight);
-                g.DrawString(TheDataGridView.Columns[i].HeaderText, HeaderFont, HeaderForeBrush, CellArea, CellFormat);
-                if (TheDataGridView.RowHeadersBorderStyle != DataGridViewHeaderBorderStyle.None)
+                g.DrawString(VisibleColumns[i].HeaderText, HeaderFont, HeaderForeBrush, CellArea, CellFormat);
+                if (TheDataGridView.ColumnHeadersBorderStyle != DataGridViewHeaderBorderStyle.None)
                 {
                     g.DrawRectangle(TheLinePen, RTL_X(ID, W), CurrentY, W, RowHeaderHeight);
                 }
@@ -206,6 +207,7 @@ namespace PeldeRo.Libs
             CellFormat.FormatFlags = StringFormatFlags.DirectionRightToLeft | StringFormatFlags.LineLimit;
             CellFormat.LineAlignment = StringAlignment.Center;
             CellFormat.Alignment = StringAlignment.Center;
+            var VisibleColumns = TheDataGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
 
             CurrentRow = 0;
             while (CurrentRow < TheDataGridView.Rows.Count)
@@ -250,7 +252,7 @@ namespace PeldeRo.Libs
                     CellFormat.Alignment = StringAlignment.Near;
                     W = ColumnsWidth[i];
                     RectangleF CellArea = new RectangleF(RTL_X(ID, W), CurrentY, W, RowsHeight[CurrentRow]);
-                    string cellValue = TheDataGridView.Rows[CurrentRow].Cells[i].EditedFormattedValue.ToString();
+                    string cellValue = TheDataGridView.Rows[CurrentRow].Cells[VisibleColumns[i].Index].EditedFormattedValue.ToString();
                     g.DrawString(cellValue?.Length > 17 ? cellValue.Substring(0, 15) + ".." : cellValue, RowFont, RowForeBrush, CellArea, CellFormat);
                     if(TheDataGridView.CellBorderStyle != DataGridViewCellBorderStyle.None)
                     {
@@ -262,6 +264,9 @@ namespace PeldeRo.Libs
 
                 CurrentY += RowsHeight[CurrentRow];
                 CurrentRow++;
+                RowForeBrush.Dispose();
+                RowBackBrush.Dispose();
+                RowAlternatingBackBrush.Dispose();
             }
             return false;
         }

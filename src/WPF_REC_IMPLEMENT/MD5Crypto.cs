@@ -6,7 +6,7 @@ namespace PeldeRo.Libs
 {
     public class MD5Crypto
     {
-        static string hash = "REPLACE_WITH_SECRET_KEY"; 
+        string hash = "REPLACE_WITH_SECRET_KEY"; 
 
         public MD5Crypto() { }
 

@@ -43,7 +43,11 @@ namespace PeldeRo.Tests
         public void AnOrdersPaymentReceiptShowsTheRestaurantSerialNumberAndTotal()
         {
             var order = SaveOrder("Closed", "TakeAway", "برجر", "عصير");
+            var juice = order.OrderItems.Single(i => i.ProductName == "عصير");
+            juice.DoneQuantity = juice.Qty;
+            juice.Product.Name = "JUICE";
             var text = PrintedText(() => order.PrintCustomerReceipt());
+            Assert.Contains("JUICE", text);
             Assert.Contains("PeldeRo", text);
             Assert.Contains("4321", text);
             Assert.Contains("33", text);

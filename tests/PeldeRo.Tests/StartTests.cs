@@ -32,6 +32,7 @@ namespace PeldeRo.Tests
         {
             string status = null, amount = null, openOrders = null;
             var opened = new List<string>();
+            new MD5Crypto("another key");
             Ui.Then<Login>(login =>
             {
                 Ui.Get<TextBox>(login, "txtUserName").Text = "admin";

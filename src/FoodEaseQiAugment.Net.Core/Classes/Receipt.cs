@@ -73,6 +73,7 @@ namespace PeldeRo.Libs
                     ev.Graphics.PageUnit = GraphicsUnit.Point;
                     ev.Graphics.ScaleTransform(0.72f, 0.72f);
                 }
+                lastY = 15;
                 Image img = null;
                 StringFormat stringFormat = new StringFormat(StringFormatFlags.DirectionRightToLeft);
                 var suze = ev.Graphics.MeasureString(settings["إسم المطعم"], fontTitle);
@@ -84,6 +85,7 @@ namespace PeldeRo.Libs
                     {
                         img = Image.FromFile(Logo);
                         AddImage(ev, img);
+                        img.Dispose();
                     }
                     
                     lastY += 50;
@@ -181,7 +183,7 @@ namespace PeldeRo.Libs
             foreach (OrderItem item in order.OrderItems)
             {
 
-                if ((RType == ReceiptType.KitchenReceipt && item.Product.HideFromKitchen == true) || item.DoneQuantity == item.Qty)
+                if (RType == ReceiptType.KitchenReceipt && (item.Product.HideFromKitchen == true || item.DoneQuantity == item.Qty))
                 {
 
                     continue;

@@ -130,20 +130,20 @@ namespace PeldeRo.Libs
             {
                 PageNumber++;//increments the current page number
                 string PageNum = "Page " + PageNumber.ToString();
-                StringFormat PageNumFormat = new StringFormat();
+                using StringFormat PageNumFormat = new StringFormat();
                 PageNumFormat.Trimming = StringTrimming.Word;
                 PageNumFormat.FormatFlags = StringFormatFlags.DirectionRightToLeft | StringFormatFlags.LineLimit | StringFormatFlags.NoClip;
                 PageNumFormat.Alignment = StringAlignment.Far; //Right Alignment
-                Font PageNumFont = new Font("Tahoma", 8, FontStyle.Regular, GraphicsUnit.Point);
+                using Font PageNumFont = new Font("Tahoma", 8, FontStyle.Regular, GraphicsUnit.Point);
                 RectangleF RecPageNum = new RectangleF(LeftMargin, CurrentY, (float)PageWidth - RightMargin - LeftMargin, g.MeasureString(PageNum, PageNumFont).Height);
                 if (bShowPageNumbers)
-                g.DrawString(PageNum, PageNumFont, new SolidBrush(Color.Black), RecPageNum, PageNumFormat);
+                g.DrawString(PageNum, PageNumFont, Brushes.Black, RecPageNum, PageNumFormat);
                 CurrentY += g.MeasureString(PageNum, PageNumFont).Height;
             }
 
             if (IsWithTitle == true)//If the paper contain a title then print it
             {
-                StringFormat TitleFormat = new StringFormat();
+                using StringFormat TitleFormat = new StringFormat();
                 TitleFormat.Trimming = StringTrimming.Word;
                 TitleFormat.FormatFlags = StringFormatFlags.DirectionRightToLeft | StringFormatFlags.LineLimit | StringFormatFlags.NoClip;
                 if (IsCenterOnPage == true)
@@ -151,7 +151,8 @@ namespace PeldeRo.Libs
                 else
                     TitleFormat.Alignment = StringAlignment.Near;
                 RectangleF RecTitle = new RectangleF(LeftMargin, CurrentY, (float)PageWidth - RightMargin - LeftMargin, g.MeasureString(TheTitleText, TheTitleFont).Height);
-                g.DrawString(TheTitleText, TheTitleFont, new SolidBrush(TheTitleColor), RecTitle, TitleFormat);
+                using SolidBrush TitleBrush = new SolidBrush(TheTitleColor);
+                g.DrawString(TheTitleText, TheTitleFont, TitleBrush, RecTitle, TitleFormat);
                 CurrentY += g.MeasureString(TheTitleText, TheTitleFont).Height;
             }
 
@@ -159,16 +160,16 @@ namespace PeldeRo.Libs
             Color HeaderForeColor = TheDataGridView.ColumnHeadersDefaultCellStyle.ForeColor;
             if (HeaderForeColor.IsEmpty)
                 HeaderForeColor = TheDataGridView.DefaultCellStyle.ForeColor;
-            SolidBrush HeaderForeBrush = new SolidBrush(HeaderForeColor);
+            using SolidBrush HeaderForeBrush = new SolidBrush(HeaderForeColor);
             Color HeaderBackColor = TheDataGridView.ColumnHeadersDefaultCellStyle.BackColor;
             if (HeaderBackColor.IsEmpty)
                 HeaderBackColor = TheDataGridView.DefaultCellStyle.BackColor;
-            SolidBrush HeaderBackBrush = new SolidBrush(HeaderBackColor);
-            Pen TheLinePen = new Pen(TheDataGridView.GridColor, 1);
+            using SolidBrush HeaderBackBrush = new SolidBrush(HeaderBackColor);
+            using Pen TheLinePen = new Pen(TheDataGridView.GridColor, 1);
             Font HeaderFont = TheDataGridView.ColumnHeadersDefaultCellStyle.Font == null ? TheDataGridView.DefaultCellStyle.Font : TheDataGridView.ColumnHeadersDefaultCellStyle.Font;
             RectangleF RecHeader = new RectangleF(RTL_X(ID, ColumnsWidth.Sum(x => x)), CurrentY, ColumnsWidth.Sum(x => x), RowHeaderHeight);
             g.FillRectangle(HeaderBackBrush, RecHeader);
-            StringFormat CellFormat = new StringFormat();
+            using StringFormat CellFormat = new StringFormat();
             CellFormat.Trimming = StringTrimming.Word;
             CellFormat.FormatFlags = StringFormatFlags.DirectionRightToLeft | StringFormatFlags.LineLimit | StringFormatFlags.NoClip;
             var VisibleColumns = TheDataGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
@@ -199,10 +200,10 @@ namespace PeldeRo.Libs
         //This method will draw the rows
         private bool DrawRows(Graphics g)
         {
-            Pen TheLinePen = new Pen(TheDataGridView.GridColor, 1);
+            using Pen TheLinePen = new Pen(TheDataGridView.GridColor, 1);
             Font RowFont;
             Color RowForeColor;
-            StringFormat CellFormat = new StringFormat();
+            using StringFormat CellFormat = new StringFormat();
             CellFormat.Trimming = StringTrimming.Word;
             CellFormat.FormatFlags = StringFormatFlags.DirectionRightToLeft | StringFormatFlags.LineLimit;
             CellFormat.LineAlignment = StringAlignment.Center;

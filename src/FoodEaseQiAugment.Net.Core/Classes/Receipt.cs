@@ -75,7 +75,7 @@ namespace PeldeRo.Libs
                 }
                 lastY = 15;
                 Image img = null;
-                StringFormat stringFormat = new StringFormat(StringFormatFlags.DirectionRightToLeft);
+                using StringFormat stringFormat = new StringFormat(StringFormatFlags.DirectionRightToLeft);
                 var suze = ev.Graphics.MeasureString(settings["إسم المطعم"], fontTitle);
                 if (RType != ReceiptType.KitchenReceipt)
                 {
@@ -213,7 +213,7 @@ namespace PeldeRo.Libs
         {
             if (brush == null)
                 brush = Brushes.Black;
-            StringFormat stringFormat = (isRTL) ? new StringFormat(StringFormatFlags.DirectionRightToLeft) : new StringFormat();
+            using StringFormat stringFormat = (isRTL) ? new StringFormat(StringFormatFlags.DirectionRightToLeft) : new StringFormat();
             if (isCentered)
             {
                 var sze = ev.Graphics.MeasureString(text, font);
@@ -228,7 +228,8 @@ namespace PeldeRo.Libs
 
         private void AddSeparator(PrintPageEventArgs ev)
         {
-            ev.Graphics.DrawLine(new Pen(Brushes.Gray, 5), new Point(0, lastY), new Point(ev.PageBounds.Right, lastY));
+            using Pen pen = new Pen(Brushes.Gray, 5);
+            ev.Graphics.DrawLine(pen, new Point(0, lastY), new Point(ev.PageBounds.Right, lastY));
         }
 
         private void SetBold(bool iSbold)

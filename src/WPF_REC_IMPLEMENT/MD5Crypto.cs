@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using System.Security.Cryptography;
 
@@ -17,18 +18,22 @@ namespace PeldeRo.Libs
         public string Decrypt(string inData)
         {
             byte[] data = Convert.FromBase64String(inData);
-            using (var md5 = new MD5CryptoServiceProvider())
+            using (var derive = new Rfc2898DeriveBytes(hash, data.Take(16).ToArray(), 100000, HashAlgorithmName.SHA256))
             {
-                var md5Key = md5.ComputeHash(Encoding.UTF8.GetBytes(hash));
-                using (var transform = new TripleDESCryptoServiceProvider()
+                var aesKey = derive.GetBytes(16);
+                using (var mac = new HMACSHA256(derive.GetBytes(16)))
+                using (var transform = new AesCryptoServiceProvider()
                 {
-                    Key = md5Key,
-                    Mode = CipherMode.ECB,
+                    Key = aesKey,
+                    IV = data.Skip(16).Take(16).ToArray(),
+                    Mode = CipherMode.CBC,
                     Padding = PaddingMode.PKCS7
                 })
                 {
+                    if (!PasswordHasher.FixedTimeEquals(mac.ComputeHash(data, 0, data.Length - 32), data.Skip(data.Length - 32).ToArray()))
+                        throw new CryptographicException("The text was changed or encrypted with another key.");
                     var decrypt = transform.CreateDecryptor();
-                    var result = decrypt.TransformFinalBlock(data, 0, data.Length);
+                    var result = decrypt.TransformFinalBlock(data, 32, data.Length - 64);
                     return Encoding.UTF8.GetString(result);
                 }
             }           
@@ -37,18 +42,23 @@ namespace PeldeRo.Libs
         public string Encrypt(string inData)
         {
             byte[] data = Encoding.UTF8.GetBytes(inData);
-            using (var md5 = new MD5CryptoServiceProvider())
+            var salt = new byte[16];
+            using (var random = RandomNumberGenerator.Create())
+                random.GetBytes(salt);
+            using (var derive = new Rfc2898DeriveBytes(hash, salt, 100000, HashAlgorithmName.SHA256))
             {
-                var md5Key = md5.ComputeHash(Encoding.UTF8.GetBytes(hash));
-                using (var transform = new TripleDESCryptoServiceProvider()
+                var aesKey = derive.GetBytes(16);
+                using (var mac = new HMACSHA256(derive.GetBytes(16)))
+                using (var transform = new AesCryptoServiceProvider()
                 {
-                    Key = md5Key,
-                    Mode = CipherMode.ECB,
+                    Key = aesKey,
+                    Mode = CipherMode.CBC,
                     Padding = PaddingMode.PKCS7
                 })
                 {
                     var encrypt = transform.CreateEncryptor();
-                    var result = encrypt.TransformFinalBlock(data, 0, data.Length);
+                    var result = salt.Concat(transform.IV).Concat(encrypt.TransformFinalBlock(data, 0, data.Length)).ToArray();
+                    result = result.Concat(mac.ComputeHash(result)).ToArray();
                     return Convert.ToBase64String(result, 0, result.Length);
                 }
             }

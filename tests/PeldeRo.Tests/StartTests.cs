@@ -2,6 +2,7 @@ using PeldeRo.Data;
 using PeldeRo.Libs;
 using PeldeRo.Reports;
 using PeldeRo.Screens;
+using System.Security.Cryptography;
 
 namespace PeldeRo.Tests
 {
@@ -22,9 +23,23 @@ namespace PeldeRo.Tests
                 foreach (var name in new[] { "printerName", "إسم المطعم", "العنوان", "رقم الهاتف", "التحية", "العملة", "موقع الويب", "defaultPaymentPrint" })
                     Assert.True(settings.ContainsKey(name), name);
                 var admin = db.Users.Single();
-                Assert.Equal(new MD5Crypto().Encrypt("admin"), admin.Password);
+                Assert.ThrowsAny<Exception>(() => new MD5Crypto().Decrypt(admin.Password));
                 Assert.Null(db.TillClosures.Single().ClosedOn);
             }
+        }
+
+        [Fact]
+        public void EachCryptoKeepsItsOwnKeyAndItsTextsHideRepeatsAndRefuseChanges()
+        {
+            var crypto = new MD5Crypto("first key");
+            var once = crypto.Encrypt("admin");
+            var other = new MD5Crypto("another key");
+            Assert.NotEqual(once, crypto.Encrypt("admin"));
+            Assert.Equal("admin", crypto.Decrypt(once));
+            Assert.ThrowsAny<CryptographicException>(() => other.Decrypt(once));
+            var changed = Convert.FromBase64String(once);
+            changed[40] ^= 1;
+            Assert.ThrowsAny<CryptographicException>(() => crypto.Decrypt(Convert.ToBase64String(changed)));
         }
 
         [Fact]
@@ -32,7 +47,6 @@ namespace PeldeRo.Tests
         {
             string status = null, amount = null, openOrders = null;
             var opened = new List<string>();
-            new MD5Crypto("another key");
             Ui.Then<Login>(login =>
             {
                 Ui.Get<TextBox>(login, "txtUserName").Text = "admin";

@@ -43,7 +43,7 @@ namespace PeldeRo.Data
                     { "defaultPaymentPrint", "False" }
                 };
                 db.Settings.AddRange(settings.Select(s => new Setting { Name = s.Key, Value = s.Value }));
-                db.Users.Add(new User { Name = "admin", Password = new MD5Crypto().Encrypt("admin"), Type = UserType.Admin });
+                db.Users.Add(new User { Name = "admin", Password = PasswordHasher.Hash("admin"), Type = UserType.Admin });
                 db.TillClosures.Add(new TillClosure { OpenedOn = DateTime.Now, UserName = "admin" });
                 db.SaveChanges();
             }

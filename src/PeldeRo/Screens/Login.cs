@@ -20,9 +20,9 @@ namespace PeldeRo.Screens
 
         private void btnLogin_Click(object sender, EventArgs e)
         {
-            var password = new MD5Crypto().Encrypt(txtPassword.Text);
             using (var db = new ApplicationDbContext())
-                User = db.Users.FirstOrDefault(u => !u.Inactive && u.Name == txtUserName.Text.Trim() && u.Password == password);
+                User = db.Users.Where(u => !u.Inactive && u.Name == txtUserName.Text.Trim()).AsEnumerable()
+                    .FirstOrDefault(u => PasswordHasher.Verify(txtPassword.Text, u.Password));
             if (User == null)
                 MessageBox.Show("اسم المستخدم أو كلمة المرور غير صحيحة");
             else

@@ -22,7 +22,7 @@ namespace PeldeRo.Screens
                 OnHoldOrders = db.Orders
                     .Include(o => o.OrderItems)
                     .ThenInclude(oi => oi.Product)
-                    .Include(o => o.Table).Include(o => o.Waiter)
+                    .Include(o => o.Table).Include(o => o.Waiter).Include(o => o.Customer)
                     .Where(o => o.Status == "OnHold")
                     .ToList();
             }

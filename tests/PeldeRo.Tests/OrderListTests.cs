@@ -29,6 +29,7 @@ namespace PeldeRo.Tests
             Ui.Then<OrderAdd>(f =>
             {
                 Ui.Get<ComboBox>(f, "cbType").SelectedIndex = 3;
+                Ui.Get<ComboBox>(f, "cbCustomer").SelectedIndex = 0;
                 Ui.Click(f, "btnTable");
             });
             Ui.Then<TableSelect>(f =>
@@ -57,11 +58,11 @@ namespace PeldeRo.Tests
             });
             Ui.Click(pos, "btnOnHoldList");
             Assert.Equal(new object[] { "T1", "سامي" }, listedTable);
-            Assert.Equal(new[] { "1", "نشط", "T1", "سامي" }, new[] { "txtSerialNo", "txtOrderStatus", "txtTable", "txtWaiter" }.Select(n => Text(pos, n)));
+            Assert.Equal(new[] { "1", "نشط", "T1", "سامي", "أحمد" }, new[] { "txtSerialNo", "txtOrderStatus", "txtTable", "txtWaiter", "txtCustomerName" }.Select(n => Text(pos, n)));
             Assert.Equal(1, Ui.Get<DataGridView>(pos, "dgvSoldItems").Rows.Count);
             Assert.Equal("Active", StatusOf(1));
             using (var db = new ApplicationDbContext())
-                Assert.Equal((1, 1), (db.Tables.Count(), db.Orders.Count(o => o.Table.Name == "T1" && o.Waiter.Name == "سامي")));
+                Assert.Equal((1, 1, 1), (db.Tables.Count(), db.Customers.Count(), db.Orders.Count(o => o.Table.Name == "T1" && o.Waiter.Name == "سامي")));
             Assert.Equal(new[] { "الطلبات الحالية (1)", "في الحفظ المؤقت (0)", "في المطبخ (0)" }, Counts(pos));
         }
 

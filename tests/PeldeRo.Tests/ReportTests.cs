@@ -98,6 +98,8 @@ namespace PeldeRo.Tests
             {
                 birthday.Waiter = db.Employees.Single();
                 birthday.Table = db.Tables.Single();
+                db.Orders.Find(birthday.Id).Customer = db.Customers.Single();
+                db.SaveChanges();
             }
             birthday.Note = "birthday";
             birthday.Save();
@@ -117,6 +119,7 @@ namespace PeldeRo.Tests
             Ui.Click(view, "btnRefresh");
             Assert.Equal(2, grid.Rows.Count);
             Assert.Contains("T1", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["clTable"].Value));
+            Assert.Contains("أحمد", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["clCustomer"].Value));
             var filters = new (string name, Action set, Action clear)[]
             {
                 ("notes", () => Ui.Get<TextBox>(view, "txtSearchNotes").Text = "birth", () => Ui.Get<TextBox>(view, "txtSearchNotes").Text = ""),

@@ -30,7 +30,6 @@ namespace PeldeRo.Models
         public string? StatusTrace { get; set; }
         public DateTime PaidAt { get; set; }
         public List<OrderItem>? OrderItems { get; set; }
-        [NotMapped]
         public Customer? Customer { get; set; }
         public Order()
         {
@@ -79,13 +78,14 @@ namespace PeldeRo.Models
         {
             using (ApplicationDbContext DbContext = new ApplicationDbContext())
             {
-                var orderData = DbContext.Orders.Include(o => o.OrderItems).ThenInclude(oi => oi.Product).Include(o => o.Table).Include(o => o.Waiter).FirstOrDefault(o => o.Id == Id);
+                var orderData = DbContext.Orders.Include(o => o.OrderItems).ThenInclude(oi => oi.Product).Include(o => o.Table).Include(o => o.Waiter).Include(o => o.Customer).FirstOrDefault(o => o.Id == Id);
                 this.Id = orderData.Id;
                 this.SerialNo = orderData.SerialNo;
                 this.AddedOn = orderData.AddedOn;
                 this.AddedBy = orderData.AddedBy;
                 this.Table = orderData.Table;
                 this.Waiter= orderData.Waiter;
+                this.Customer = orderData.Customer;
                 this.Status= orderData.Status;
                 this.OrderType = orderData.OrderType;
                 this.Total = orderData.Total;

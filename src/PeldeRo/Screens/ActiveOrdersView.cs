@@ -34,6 +34,7 @@ namespace PeldeRo.Screens
                     .ThenInclude(oi => oi.Product)
                     .Include(o => o.Table)
                     .Include(o => o.Waiter)
+                    .Include(o => o.Customer)
                     .Where(o => statuses.Contains(o.Status))
                     .ToList();
             }

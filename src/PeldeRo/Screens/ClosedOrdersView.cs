@@ -126,6 +126,7 @@ public class ClosedOrdersView : Form
                 .ThenInclude(oi => oi.Product)
                 .Include(o => o.Waiter)
                 .Include(o => o.Table)
+                .Include(o => o.Customer)
                 .Where(o => o.Status == "Closed"
                 && o.AddedOn > dtpStart.Value && o.AddedOn < dtpEnd.Value.AddDays(1).AddSeconds(-1)).ToList();
     }

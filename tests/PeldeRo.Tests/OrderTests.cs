@@ -7,7 +7,7 @@ namespace PeldeRo.Tests
     public class OrderTests : ProgramTest
     {
         [Fact]
-        public void SavingAnOrderAgainChangesRemovesAndAddsItsItemsAndKeepsItsTable()
+        public void SavingAnOrderAgainChangesRemovesAndAddsItsItemsAndKeepsItsTableAndCustomer()
         {
             var order = SaveOrder("New", "DineIn", "برجر", "شاي");
             using (var db = new ApplicationDbContext())
@@ -19,12 +19,15 @@ namespace PeldeRo.Tests
             order.OrderItems.Single(i => i.ProductName == "برجر").Qty = 4;
             order.OrderItems.RemoveAll(i => i.ProductName == "شاي");
             using (var db = new ApplicationDbContext())
+            {
                 order.Table = db.Tables.Single();
+                order.Customer = new Customer(new Services.ComboboxItem { Value = db.Customers.Single().Id, Text = "أحمد" });
+            }
             order.UpdateStatus("OnHold");
             using (var db = new ApplicationDbContext())
             {
-                var saved = db.Orders.Include(o => o.OrderItems).ThenInclude(i => i.Product).Include(o => o.Table).Single();
-                Assert.Equal(("OnHold", "T1"), (saved.Status, saved.Table.Name));
+                var saved = db.Orders.Include(o => o.OrderItems).ThenInclude(i => i.Product).Include(o => o.Table).Include(o => o.Customer).Single();
+                Assert.Equal(("OnHold", "T1", "أحمد", ""), (saved.Status, saved.Table.Name, saved.Customer?.Name, saved.Customer?.Phone));
                 Assert.Equal(new[] { ("برجر", 4), ("عصير", 1) }, saved.OrderItems.OrderBy(i => i.Price).Reverse().Select(i => (i.ProductName, i.Qty)));
             }
         }

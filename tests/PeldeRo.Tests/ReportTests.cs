@@ -98,8 +98,7 @@ namespace PeldeRo.Tests
             {
                 birthday.Waiter = db.Employees.Single();
                 birthday.Table = db.Tables.Single();
-                db.Orders.Find(birthday.Id).Customer = db.Customers.Single();
-                db.SaveChanges();
+                birthday.Customer = db.Customers.Single();
             }
             birthday.Note = "birthday";
             birthday.Save();

@@ -129,6 +129,7 @@ namespace PeldeRo.Models
                     var deleted = orderData.OrderItems.Where(oi=> !toStayIds.Contains(oi.Id)).ToList();
                     orderData.Table = this.Table;
                     orderData.Waiter = this.Waiter;
+                    DbContext.Entry(orderData).Property("CustomerId").CurrentValue = this.Customer?.Id;
                     orderData.Received = this.Received;
                     orderData.Change = this.Change;
                     orderData.Total = this.Total;

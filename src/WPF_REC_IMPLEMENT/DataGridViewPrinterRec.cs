@@ -29,6 +29,7 @@ namespace PeldeRo.Libs
         private float RowHeaderHeight; //The Row Headers height
         private List<float> RowsHeight; //Holds the all rows height (Excluding the Row Header)
         private List<float> ColumnsWidth; //Hold all columns widths
+        private List<DataGridViewColumn> VisibleColumns; //The printed columns, in the order of ColumnsWidth
         private float TheDataGridViewWidth; //Hold the Total DataGridView Width
 
         public bool bShowPageNumbers = true;
@@ -60,6 +61,7 @@ namespace PeldeRo.Libs
 
             RowsHeight = new List<float>();
             ColumnsWidth = new List<float>();
+            VisibleColumns = new List<DataGridViewColumn>();
 
             PageWidth = ThePrintDocument.DefaultPageSettings.PaperSize.Width;
             PageHeight = ThePrintDocument.DefaultPageSettings.PaperSize.Height;
@@ -115,6 +117,7 @@ namespace PeldeRo.Libs
                     {
                         TheDataGridViewWidth += (float)MaximumWidth;
                         ColumnsWidth.Add(MaximumWidth);
+                        VisibleColumns.Add(TheDataGridView.Columns[i]);
                     }
                 }
                 TheDataGridViewWidth = (float)PageWidth - 10;
@@ -172,7 +175,6 @@ namespace PeldeRo.Libs
             using StringFormat CellFormat = new StringFormat();
             CellFormat.Trimming = StringTrimming.Word;
             CellFormat.FormatFlags = StringFormatFlags.DirectionRightToLeft | StringFormatFlags.LineLimit | StringFormatFlags.NoClip;
-            var VisibleColumns = TheDataGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
 
             for (int i = 0; i < ColumnsWidth.Count; i++)
             {
@@ -208,7 +210,6 @@ namespace PeldeRo.Libs
             CellFormat.FormatFlags = StringFormatFlags.DirectionRightToLeft | StringFormatFlags.LineLimit;
             CellFormat.LineAlignment = StringAlignment.Center;
             CellFormat.Alignment = StringAlignment.Center;
-            var VisibleColumns = TheDataGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
 
             CurrentRow = 0;
             while (CurrentRow < TheDataGridView.Rows.Count)

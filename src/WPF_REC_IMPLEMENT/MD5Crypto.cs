@@ -8,6 +8,7 @@ namespace PeldeRo.Libs
     public class MD5Crypto
     {
         string hash = "REPLACE_WITH_SECRET_KEY"; 
+        const int Iterations = 100000;
 
         public MD5Crypto() { }
 
@@ -18,7 +19,7 @@ namespace PeldeRo.Libs
         public string Decrypt(string inData)
         {
             byte[] data = Convert.FromBase64String(inData);
-            using (var derive = new Rfc2898DeriveBytes(hash, data.Take(16).ToArray(), 100000, HashAlgorithmName.SHA256))
+            using (var derive = new Rfc2898DeriveBytes(hash, data.Take(16).ToArray(), Iterations, HashAlgorithmName.SHA256))
             {
                 var aesKey = derive.GetBytes(16);
                 using (var mac = new HMACSHA256(derive.GetBytes(16)))
@@ -45,7 +46,7 @@ namespace PeldeRo.Libs
             var salt = new byte[16];
             using (var random = RandomNumberGenerator.Create())
                 random.GetBytes(salt);
-            using (var derive = new Rfc2898DeriveBytes(hash, salt, 100000, HashAlgorithmName.SHA256))
+            using (var derive = new Rfc2898DeriveBytes(hash, salt, Iterations, HashAlgorithmName.SHA256))
             {
                 var aesKey = derive.GetBytes(16);
                 using (var mac = new HMACSHA256(derive.GetBytes(16)))

@@ -553,6 +553,7 @@ namespace PeldeRo.Screens
                     HelpersService.PrintReceiptByType(order, ReceiptType.PaymentReceipt);
                 order = new Order(true);
                 SyncOrderWithScreen();
+                UpdateCounts();
             }
         }
         private void btnActiveList_Click(object sender, EventArgs e)
@@ -619,6 +620,7 @@ namespace PeldeRo.Screens
                     order.Save();
                     order = new Order();
                     SyncOrderWithScreen();
+                    UpdateCounts();
                 }
 
         }

@@ -23,7 +23,7 @@ namespace PeldeRo.Tests
         }
 
         [Fact]
-        public void AHeldDineInOrderIsListedOnHoldAndActiveAndResumesIntoThePosAsActiveWithItsTable()
+        public void AHeldDineInOrderIsListedOnHoldAndActiveAndResumesIntoThePosAsActiveWithItsTableUntilPaid()
         {
             var pos = OpenPos();
             Ui.Then<OrderAdd>(f =>
@@ -64,6 +64,14 @@ namespace PeldeRo.Tests
             using (var db = new ApplicationDbContext())
                 Assert.Equal((1, 1, 1), (db.Tables.Count(), db.Customers.Count(), db.Orders.Count(o => o.Table.Name == "T1" && o.Waiter.Name == "سامي")));
             Assert.Equal(new[] { "الطلبات الحالية (1)", "في الحفظ المؤقت (0)", "في المطبخ (0)" }, Counts(pos));
+
+            Ui.Then<Checkout>(f =>
+            {
+                Ui.Get<TextBox>(f, "txtReceived").Text = "25";
+                Ui.Click(f, "btnConfirm");
+            });
+            Ui.Click(pos, "btnCheckout");
+            Assert.Equal(new[] { "الطلبات الحالية (0)", "في الحفظ المؤقت (0)", "في المطبخ (0)" }, Counts(pos));
         }
 
         [Fact]
@@ -123,6 +131,7 @@ namespace PeldeRo.Tests
             Ui.Answer(DialogResult.Yes);
             Ui.Click(pos, "btnCancel");
             Assert.Equal("Cancelled", StatusOf(1));
+            Assert.Equal(new[] { "الطلبات الحالية (0)", "في الحفظ المؤقت (0)", "في المطبخ (0)" }, Counts(pos));
             Ui.Then<ActiveOrdersView>(f => { Assert.Equal(0, Ui.Get<DataGridView>(f, "dgvOrders").Rows.Count); f.Close(); });
             Ui.Click(pos, "btnActiveList");
         }
